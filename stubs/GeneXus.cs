@@ -107,7 +107,10 @@ namespace GeneXus.Data
             {
                int ordinal = c.Reader.GetOrdinal( column ) ;
                Type type = buffer.FieldType.GetElementType( ) ;
-               Object value = isNullFlag ? c.Reader.IsDBNull( ordinal ) : c.Reader.IsDBNull( ordinal ) ? (type == typeof( string ) ? "" : Activator.CreateInstance( type )) : getFieldValue.MakeGenericMethod( type ).Invoke( c.Reader, new Object[] {ordinal} ) ;
+               bool isNull = c.Reader.IsDBNull( ordinal ) ;
+               Object value = isNullFlag ? isNull
+                  : isNull ? (type == typeof( string ) ? "" : Activator.CreateInstance( type ))
+                  : getFieldValue.MakeGenericMethod( type ).Invoke( c.Reader, new Object[] {ordinal} ) ;
                ((Array)buffer.GetValue( owner )).SetValue( value, 0 ) ;
             }
          }
